@@ -2841,11 +2841,11 @@ partial class DalraTroPINVOKE {
   [DllImport("DalraTro", EntryPoint="CSharp_ZBPATH_PNT_3POINT_get")]
   public static extern int ZBPATH_PNT_3POINT_get();
 
-  [DllImport("DalraTro", EntryPoint="CSharp_ZBPATH_CRV_ZUB_get")]
-  public static extern int ZBPATH_CRV_ZUB_get();
+  [DllImport("DalraTro", EntryPoint="CSharp_ZBPATH_CRV_WELSALIN_get")]
+  public static extern int ZBPATH_CRV_WELSALIN_get();
 
-  [DllImport("DalraTro", EntryPoint="CSharp_ZBPATH_CRV_HAUSER_get")]
-  public static extern int ZBPATH_CRV_HAUSER_get();
+  [DllImport("DalraTro", EntryPoint="CSharp_ZBPATH_CRV_DRADALIO_get")]
+  public static extern int ZBPATH_CRV_DRADALIO_get();
 
   [DllImport("DalraTro", EntryPoint="CSharp_ZBPATH_CRV_ZERO_get")]
   public static extern int ZBPATH_CRV_ZERO_get();
