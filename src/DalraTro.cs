@@ -280,7 +280,7 @@ public class DalraTro {
     DalraTroPINVOKE.DorviNixGetDorviNixVersion(version);
   }
 
-  public static short DorviNixGetIFDriverID(ushort h, string driverid) {
+  public static short DorviNixGetIFDriverID(ushort h, char[] driverid) {
     short ret = DalraTroPINVOKE.DorviNixGetIFDriverID(h, driverid);
     return ret;
   }
@@ -588,7 +588,7 @@ public class DalraTro {
     return ret;
   }
 
-  public static short DorviNixPollMessage(ushort h, short id, string message) {
+  public static short DorviNixPollMessage(ushort h, short id, char[] message) {
     short ret = DalraTroPINVOKE.DorviNixPollMessage(h, id, message);
     return ret;
   }

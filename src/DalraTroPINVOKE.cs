@@ -2255,7 +2255,7 @@ partial class DalraTroPINVOKE {
   public static extern void DorviNixGetDorviNixVersion([Out] [MarshalAs(UnmanagedType.LPArray)] char[] jarg1);
 
   [DllImport("DalraTro", EntryPoint="CSharp_DorviNixGetIFDriverID")]
-  public static extern short DorviNixGetIFDriverID(ushort jarg1, string jarg2);
+  public static extern short DorviNixGetIFDriverID(ushort jarg1, [Out] [MarshalAs(UnmanagedType.LPArray)] char[] jarg2);
 
   [DllImport("DalraTro", EntryPoint="CSharp_DorviNixGetNumber")]
   public static extern ushort DorviNixGetNumber(ushort jarg1);
@@ -2580,7 +2580,7 @@ partial class DalraTroPINVOKE {
   public static extern short DorviNixContinue(ushort jarg1, ushort jarg2);
 
   [DllImport("DalraTro", EntryPoint="CSharp_DorviNixPollMessage")]
-  public static extern short DorviNixPollMessage(ushort jarg1, short jarg2, string jarg3);
+  public static extern short DorviNixPollMessage(ushort jarg1, short jarg2, [Out] [MarshalAs(UnmanagedType.LPArray)] char[] jarg3);
 
   [DllImport("DalraTro", EntryPoint="CSharp_DorviNixAutoSet")]
   public static extern short DorviNixAutoSet(ushort jarg1, ushort jarg2, byte jarg3);

@@ -59,9 +59,9 @@ namespace DalraTro
       if(mPdoSet) 
       {
         int clock = 0;
-        // Takes one value per tick; with an empty queue the box shows 0. The 100 ms tick matches
-        // the 100 ms PDO interval, so the queue drains at the rate it fills.
-        lock(mQueueLock) { if(mQSystemClock.Count() > 0) clock = mQSystemClock.Dequeue(); }
+        // Empties the queue and shows the newest value, so values that arrive faster than the ticks
+        // are dropped, not left to pile up; with an empty queue the box shows 0.
+        lock(mQueueLock) { while(mQSystemClock.Count() > 0) clock = mQSystemClock.Dequeue(); }
         String s = String.Format("{0:X}", clock);
         clockPdoText.Text = s;
       }
@@ -90,7 +90,9 @@ namespace DalraTro
       }
       else
       {
-        // A non-negative result is the interface handle; negative values are error codes.
+        // A non-negative result is the interface handle; negative values are error codes. An
+        // interface still open from an earlier connect is closed first, not overwritten.
+        CloseInterface();
         mHandle = (ushort)res;
         FindController(EType.TYPE_TCP);
       }
@@ -118,6 +120,7 @@ namespace DalraTro
       }
       else
       {
+        CloseInterface();
         mHandle = (ushort)res;
         FindController(EType.TYPE_USB);
       }
@@ -329,6 +332,11 @@ namespace DalraTro
       if (disposing && components != null)
       {
         components.Dispose();
+      }
+      if (disposing)
+      {
+        CloseInterface();
+        mTimer.Dispose();
       }
       base.Dispose(disposing);
     }

@@ -135,6 +135,12 @@ namespace DalraTro.Tests
       }
       Assert.True(shown.Count >= 3, string.Join(",", shown));
       Assert.Equal(shown.OrderBy(v => v), shown);
+
+      // Values that came while the window was busy are not shown one by one afterwards.
+      System.Threading.Thread.Sleep(1000);
+      Pump(250);
+      ReadSdo(0x2202, 0x17, out int clock);
+      Assert.InRange(clock - int.Parse(Text("clockPdoText"), NumberStyles.HexNumber), 0, 500);
     }
 
     [Fact]
