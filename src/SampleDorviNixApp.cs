@@ -101,14 +101,14 @@ namespace DalraTro
     private void ConnectUSB_Click(object sender, EventArgs e)
     {
       int res;
-      DorviNixOpenUsbParamS openTcpParam = new DorviNixOpenUsbParamS();
-      openTcpParam.baud = 921600;
-      openTcpParam.retry = 6;
-      openTcpParam.timeout = 50;
-      openTcpParam.flags = (uint)DalraTro.DORVINIX_SER_SDO2;
-      openTcpParam.latency = 1;
+      DorviNixOpenUsbParamS openUsbParam = new DorviNixOpenUsbParamS();
+      openUsbParam.baud = 921600;
+      openUsbParam.retry = 6;
+      openUsbParam.timeout = 50;
+      openUsbParam.flags = (uint)DalraTro.DORVINIX_SER_SDO2;
+      openUsbParam.latency = 1;
 
-      res = DalraTro.DorviNixOpenUsb(openTcpParam);
+      res = DalraTro.DorviNixOpenUsb(openUsbParam);
       if(res < 0)
       {
         String message;
