@@ -253,7 +253,7 @@ namespace DalraTro
         error = String.Format("Error: Could not read firmware version. Error code = {0}", res);
       
       // Check if the controller is a MACS5 and set some variables according to the connection
-      bool MACSband_hwtype = hwtype == 0x3543414D;      
+      bool MACS5_hwtype = hwtype == 0x3543414D;      
       configTemp = 2;
       if(mConnectionType == EType.TYPE_USB)
         objcTemp = 1; // system clock of own controller
@@ -261,7 +261,7 @@ namespace DalraTro
         objcTemp = 2; // system clock of first detected controller
       
       // Additional settings for MACS5
-      if(MACSband_hwtype)
+      if(MACS5_hwtype)
       {
         // Check currently installed firmware version      
         if(fwvers < 70500)
