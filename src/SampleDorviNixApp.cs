@@ -19,7 +19,7 @@ namespace DalraTro
     private static object mQueueLock = new object();
     private static Queue<int> mQSystemClock = new Queue<int>();
     private static PdoCallBackDelegate PdoCallBack = new PdoCallBackDelegate(PdoCallback);
-    private static SWIGTYPE_p_f_unsigned_short_unsigned_short_double_long_long_p_unsigned_char__void SwigPdoCallBack = new SWIGTYPE_p_f_unsigned_short_unsigned_short_double_long_long_p_unsigned_char__void(Marshal.GetFunctionPointerForDelegate((PdoCallBackDelegate)(PdoCallBack)), false);
+    private static SWIGTYPE_p_f_unsigned_short_unsigned_short_double_long_long_p_unsigned_char__void SwigPdoCallBack = new SWIGTYPE_p_f_unsigned_short_unsigned_short_double_long_long_p_unsigned_char__void(Marshal.GetFunctionPointerForDelegate(PdoCallBack), false);
     private ushort mHandle = 0;    
     private ushort mId = 0;
     private bool mConnected = false;
@@ -62,8 +62,7 @@ namespace DalraTro
         // Empties the queue and shows the newest value, so values that arrive faster than the ticks
         // are dropped, not left to pile up; with an empty queue the box shows 0.
         lock(mQueueLock) { while(mQSystemClock.Count() > 0) clock = mQSystemClock.Dequeue(); }
-        String s = String.Format("{0:X}", clock);
-        clockPdoText.Text = s;
+        clockPdoText.Text = String.Format("{0:X}", clock);
       }
     }
     
@@ -138,8 +137,7 @@ namespace DalraTro
         int res = DalraTro.DorviNixClose(mHandle);
         if(res != 0)
         {
-          String message;
-          message = String.Format("Error: Failed to properly close interface. Error code = {0}", res);
+          String message = String.Format("Error: Failed to properly close interface. Error code = {0}", res);
           MessageBox.Show(message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }          
         interfaceText.Text = "None";
@@ -207,8 +205,7 @@ namespace DalraTro
       int res = DalraTro.DorviNixCanOpenReadSDO(mHandle, mId, 0x2202, 0x17, ref result);
       if (res == 0)
       {
-        String s = String.Format("{0:X}", result);
-        clockText.Text = s;
+        clockText.Text = String.Format("{0:X}", result);
       }
       else
       {
@@ -218,8 +215,7 @@ namespace DalraTro
           MessageBox.Show("The connection to the controller was lost!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
         else
         {
-          String message;
-          message = String.Format("Error: Could not read system clock. Error code = {0}", res);
+          String message = String.Format("Error: Could not read system clock. Error code = {0}", res);
           MessageBox.Show(message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }        
       }
