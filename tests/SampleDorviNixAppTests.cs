@@ -14,12 +14,12 @@ namespace DalraTro.Tests
   /// Drives the window as Program starts it, against the device library stand-in, whose settings
   /// each test starts from unset.
   /// </summary>
-  public class JobTests : IDisposable
+  public class SampleDorviNixAppTests : IDisposable
   {
     const int MACS5 = 0x3543414D;
     readonly SampleDorviNixApp form;
 
-    public JobTests()
+    public SampleDorviNixAppTests()
     {
       foreach (var setting in new[] { "ABSENT", "LINK_LOST", "UNIT_NAME", "HWTYPE", "FIRMWARE" })
         Environment.SetEnvironmentVariable("DALRATRO_STUB_" + setting, null);
